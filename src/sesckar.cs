@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class sesckar : MonoBehaviour
 {
+	public AudioClip winner;
+
 	public sesckar()
 	{
 		return;

@@ -1,0 +1,5 @@
+public partial class loader2
+{
+	public int levelIndexToLoad;
+	public float timeToWait;
+}
