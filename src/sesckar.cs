@@ -6,11 +6,6 @@ public partial class sesckar : MonoBehaviour
 {
 	public AudioClip winner;
 
-	public sesckar()
-	{
-		return;
-	}
-
 	public virtual void Start()
 	{
 		return;
