@@ -27,9 +27,4 @@ public partial class loader2 : MonoBehaviour
 		// Runs after LoadLevel, so only affects this instance until the scene unloads.
 		levelIndexToLoad++;
 	}
-
-	public virtual void Main()
-	{
-		return;
-	}
 }

@@ -24,9 +24,4 @@ public partial class sesckar : MonoBehaviour
 		((AudioSource)GetComponent(typeof(AudioSource))).PlayOneShot(winner);
 		return;
 	}
-
-	public virtual void Main()
-	{
-		return;
-	}
 }
